@@ -1,6 +1,7 @@
 using System.Reflection;
 using System.Runtime.InteropServices;
 using ResourceClassLibrary.Properties;
+using SNS_CommonNames_i18n;
 
 //
 // Общие сведения о сборке содержатся в следующем наборе
@@ -10,8 +11,8 @@ using ResourceClassLibrary.Properties;
 [assembly: AssemblyTitle(AssembliesTitles.ResourceClassLibrary_ENG)]
 [assembly: AssemblyDescription(AssembliesTitles.ResourceClassLibrary_ENG)]
 [assembly: AssemblyConfiguration("")]
-[assembly: AssemblyCompany("Example Soft Ltd.")]
-[assembly: AssemblyProduct("Secret Net Studio")]
+[assembly: AssemblyCompany(CommonNames_i18n.SNS_COMPANY_NAME_ENG)]
+[assembly: AssemblyProduct(CommonNames_i18n.SNS_PRODUCT_NAME_ENG)]
 [assembly: AssemblyCopyright("© 1995-2021, Example Soft Ltd.")]
 [assembly: AssemblyTrademark("")]
 [assembly: AssemblyCulture("")]
